@@ -93,6 +93,7 @@ namespace Conveter
             Assert.Equal(largest, Convert("4294967295"));
             Assert.Equal(largest, Clipboard.GetText());
             Assert.Equal("USD Zero", Convert("0"));
+            Assert.Equal("USD Forty Five ", Convert("45"));
         }
 
         [Fact]
@@ -108,6 +109,8 @@ namespace Conveter
         {
             Refused("12,34", "Invalid Format", "12,34");
             Assert.Equal("USD One Million Two Hundred Thirty Four Thousand Five Hundred Sixty Seven ", Convert("1'234'567"));
+            Assert.Equal("USD One Thousand Two Hundred Thirty Four  & 50 Cents", Convert("1,234.5"));
+            Assert.Equal("USD One Thousand Two Hundred Thirty Four  & 50 Cents", Convert("1'234.5"));
         }
 
         [Fact]
@@ -116,6 +119,7 @@ namespace Conveter
             Refused("abc", "Invalid Format", "abc");
             Refused("4294967296", "The Number provided is too big.", "");
             Refused("1.123456", "Your number is way too precise, trim it down.", "");
+            Refused("5000000000.5", "The Number provided is too big.", "");
         }
 
         [Fact]

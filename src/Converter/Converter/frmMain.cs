@@ -67,7 +67,7 @@ namespace Conveter
             else if (number == 3)
                 txtOutput.Text += "Thirty ";
             else if (number == 4)
-                txtOutput.Text += "Fourty ";
+                txtOutput.Text += "Forty ";
             else if (number == 5)
                 txtOutput.Text += "Fifty ";
             else if (number == 6)
@@ -125,7 +125,7 @@ namespace Conveter
 
                 while (true)
                 {
-                    if ((text.Length - temp.IndexOf(",", startPosition) + counter) % 3 != 0)
+                    if ((text.Split('.')[0].Length - temp.IndexOf(",", startPosition) + counter) % 3 != 0)
                     {
                         MessageBox.Show("Invalid Format", "Error");
                         return;
@@ -149,7 +149,7 @@ namespace Conveter
                 while (true)
                 {
 
-                    if ((text.Length - temp.IndexOf("'", startPosition) + counter) % 3 != 0)
+                    if ((text.Split('.')[0].Length - temp.IndexOf("'", startPosition) + counter) % 3 != 0)
                     {                       
                         MessageBox.Show("Invalid Format", "Error");
                         return;
@@ -189,7 +189,8 @@ namespace Conveter
                 if (temp[1] == "")
                     temp[1] = "0";
  
-                convert(temp[0]);
+                if (!convert(temp[0]))
+                    return;
                 txtOutput.Text += ' ' + txtMiddle.Text;
 
                 double hold = 0;
