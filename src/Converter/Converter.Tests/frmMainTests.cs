@@ -31,7 +31,7 @@ namespace Conveter
             form.Dispose();
         }
 
-        // A message box blocks: note "title: text" of each one open and close it.
+        // A message box blocks: note "title: text" of each open one (the text from Mono's MessageBoxForm) and close it.
         private void CloseBoxes(object sender, EventArgs e)
         {
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
