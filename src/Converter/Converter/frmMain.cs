@@ -241,7 +241,7 @@ namespace Conveter
 
             try
             {
-                number = (uint)Convert.ToUInt32(text);
+                number = Convert.ToUInt32(text);
             }
             catch (FormatException)
             {
@@ -267,7 +267,7 @@ namespace Conveter
                 length = number.ToString().Length;
                 if (number2 / 100 != 0)
                 {
-                    Ones((uint)number2 / 100);
+                    Ones(number2 / 100);
                     txtOutput.Text += "Hundred ";
                 }
 
@@ -288,7 +288,7 @@ namespace Conveter
                 length = number.ToString().Length;
                 if (number2 / 100 != 0)
                 {
-                    Ones((uint)number2 / 100);
+                    Ones(number2 / 100);
                     txtOutput.Text += "Hundred ";
                 }
 
@@ -306,7 +306,7 @@ namespace Conveter
                 length = number.ToString().Length;
                 if (number2 / 100 != 0)
                 {
-                    Ones((uint)number2 / 100);
+                    Ones(number2 / 100);
                     txtOutput.Text += "Hundred ";
                 }
 
