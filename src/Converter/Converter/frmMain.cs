@@ -107,8 +107,7 @@ namespace Conveter
 
             if(text.Contains("."))
             {
-                string[] temp = new string[2];
-                temp = text.Split('.');
+                string[] temp = text.Split('.');
                 if (temp[1].Contains(",") || temp[1].Contains("'"))
                 {
                     MessageBox.Show("Invalid Format", "Error");
@@ -182,8 +181,7 @@ namespace Conveter
 
             if (text.Contains("."))
             {
-                string[] temp = new string[2];
-                temp = text.Split('.');
+                string[] temp = text.Split('.');
                 if (temp[0] == "")
                     temp[0] = "0";
                 if (temp[1] == "")
